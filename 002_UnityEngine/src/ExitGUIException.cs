@@ -1,10 +1,6 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine;
 
@@ -32,7 +28,7 @@ public sealed class ExitGUIException : Il2CppSystem.Exception
         IntPtr exc = default(IntPtr);
         IntPtr* args = null;
         // The native constructor takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // A native error raised by the constructor is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

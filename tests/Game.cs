@@ -1,0 +1,24 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppStandIn;
+using Xunit;
+
+// The tests share one stand-in native runtime, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests;
+
+/// <summary>The game's side, played through the stand-in's host side.</summary>
+public static unsafe class Game
+{
+    public static IntPtr Class<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
+
+    public static IntPtr Method<T>(uint token) => IL2CPP.GetIl2CppMethodByToken(Class<T>(), token);
+
+    public static void Define<T>(uint token, NativeMethodBody body) => NativeRuntime.Define(Method<T>(token), body);
+
+    /// <summary>A native object of T's class, not yet wrapped.</summary>
+    public static IntPtr New<T>() => NativeRuntime.Allocate(Class<T>());
+
+    public static IntPtr ClassOf(IntPtr obj) => *(IntPtr*)obj;
+}
