@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace Il2Cpp
 {
@@ -120,6 +119,10 @@ namespace Il2Cpp
         UltimateHypno_Charge1,
         UltimateHypno_Charge2
     }
+    [Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "SceneType")]
+    public enum SceneType
+    {
+    }
     [Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "SunType")]
     public enum SunType
     {
@@ -137,5 +140,9 @@ namespace Il2Cpp
     {
         Left,
         Right
+    }
+    [Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "ZombieStatus")]
+    public enum ZombieStatus
+    {
     }
 }

@@ -1,6 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UI;

@@ -18,6 +18,9 @@ public static unsafe class IL2CPP
 
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => NativeRuntime.GetMethod(clazz, "token " + token);
 
+    public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
+        NativeRuntime.GetMethod(clazz, $"{returnTypeName} {methodName}{(isGeneric ? "<>" : "")}({string.Join(",", argTypes)})");
+
     public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
     public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) =>

@@ -132,3 +132,10 @@ public struct LayerMask
 {
     public int value;
 }
+
+public sealed class ParticleSystem : Object
+{
+    public ParticleSystem(IntPtr pointer) : base(pointer)
+    {
+    }
+}
