@@ -5,6 +5,14 @@ namespace Unity.Burst.Intrinsics
 {
     public abstract partial class X86 : Il2CppSystem.Object
     {
+        static X86()
+        {
+            // The nested classes (Sse) are looked up through this class pointer, so it is bound
+            // here, on the first use of Il2CppClassPointerStore<X86>.
+            Il2CppClassPointerStore<X86>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.dll", "Unity.Burst.Intrinsics", "X86");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<X86>.NativeClassPtr);
+        }
+
         public abstract partial class Sse : Il2CppSystem.Object
         {
             /// <summary>
@@ -27,7 +35,7 @@ namespace Unity.Burst.Intrinsics
                 // The instance argument is IntPtr.Zero because loadu_ps is static; the handle
                 // field must already hold the resolved native method, since it is passed through
                 // unchecked.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)il2cpp_ptr, ref il2cpp_exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)il2cpp_ptr, out il2cpp_exception);
                 // The exception must be raised before the return value is touched: when the native
                 // call throws, ret carries no usable boxed result, and unboxing it would read an
                 // invalid object instead of surfacing the native error.
@@ -52,7 +60,7 @@ namespace Unity.Burst.Intrinsics
                 IntPtr* il2cpp_ptr = null;
                 // Static call with no instance and no arguments; the zeroed vector is produced on
                 // the native side and boxed like every other v128 result.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, (void**)il2cpp_ptr, ref il2cpp_exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, (void**)il2cpp_ptr, out il2cpp_exception);
                 // Checked before unboxing so a native failure surfaces as a managed exception
                 // rather than a read through an invalid result.
                 Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
@@ -74,7 +82,7 @@ namespace Unity.Burst.Intrinsics
                 (*il2cpp_ptr) = ((IntPtr)mem_addr);
                 // Static invocation, so no instance pointer; the handle must already hold the
                 // resolved native method.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)il2cpp_ptr, ref il2cpp_exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)il2cpp_ptr, out il2cpp_exception);
                 // Raising first keeps a failed call from reaching the unbox with no valid result.
                 Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
                 // The result comes back boxed; this copies its 16 bytes into a managed v128.
@@ -95,7 +103,7 @@ namespace Unity.Burst.Intrinsics
                 (*il2cpp_ptr) = ((IntPtr)mem_addr);
                 // Static call with no instance; any native error is written into il2cpp_exception
                 // instead of being thrown across the boundary.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)il2cpp_ptr, ref il2cpp_exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)il2cpp_ptr, out il2cpp_exception);
                 // Raised before unboxing because ret holds no valid box when the native side
                 // threw.
                 Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
