@@ -27,6 +27,10 @@ namespace Il2Cpp
         Default,
         Grave
     }
+    [Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "Dead")]
+    public enum Dead
+    {
+    }
     [Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "DamageMode")]
     public enum DamageMode
     {

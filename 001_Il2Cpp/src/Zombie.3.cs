@@ -10,6 +10,41 @@ namespace Il2Cpp
 	{
 		public sealed partial class _MoveRowByGarlic_d__105 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr_theTargetRow;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_time;
+			private static readonly IntPtr NativeFieldInfoPtr__theNextRow_5__2;
+			private static readonly IntPtr NativeFieldInfoPtr__startY_5__3;
+			private static readonly IntPtr NativeFieldInfoPtr__elapsedTime_5__4;
+			private static readonly IntPtr NativeFieldInfoPtr__duringTime_5__5;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			static _MoveRowByGarlic_d__105()
+			{
+				// The nested type is found through Zombie's class pointer.
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Zombie>.NativeClassPtr, "<MoveRowByGarlic>d__105");
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr_theTargetRow = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, "theTargetRow");
+				NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_time = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, "time");
+				NativeFieldInfoPtr__theNextRow_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, "<theNextRow>5__2");
+				NativeFieldInfoPtr__startY_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, "<startY>5__3");
+				NativeFieldInfoPtr__elapsedTime_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, "<elapsedTime>5__4");
+				NativeFieldInfoPtr__duringTime_5__5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, "<duringTime>5__5");
+				// No metadata tokens are known for these methods, so they are bound by name and signature.
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_MoveRowByGarlic_d__105>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			}
+
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41117, XrefRangeEnd = 41149, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe bool MoveNext()
@@ -267,6 +302,11 @@ namespace Il2Cpp
 					*(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr__duringTime_5__5)) = value;
 				}
 			}
+		}
+
+		[OriginalName("Assembly-CSharp.dll", "", "ZombieType")]
+		public enum ZombieType
+		{
 		}
 
 		[OriginalName("Assembly-CSharp.dll", "", "ZombieColor")]
