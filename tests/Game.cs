@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppStandIn;
 using Xunit;
@@ -21,4 +22,20 @@ public static unsafe class Game
     public static IntPtr New<T>() => NativeRuntime.Allocate(Class<T>());
 
     public static IntPtr ClassOf(IntPtr obj) => *(IntPtr*)obj;
+
+    /// <summary>A plain native object, to stand for an engine or corlib object a field holds.</summary>
+    public static IntPtr NewObject() => New<Il2CppSystem.Object>();
+
+    /// <summary>Gives each named method of T (by token) a body that records (name, instance).</summary>
+    public static List<(string, IntPtr)> Record<T>(params (string Name, uint Token)[] methods)
+    {
+        var calls = new List<(string, IntPtr)>();
+        foreach (var (name, token) in methods)
+            Define<T>(token, (self, args) =>
+            {
+                calls.Add((name, self));
+                return IntPtr.Zero;
+            });
+        return calls;
+    }
 }
