@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Unity.VisualScripting;
 using UnityEngine;
@@ -9,25 +8,14 @@ namespace Tests;
 
 public unsafe class ConstructorTests
 {
-    private static List<IntPtr> RecordCalls<T>(uint token)
-    {
-        var calls = new List<IntPtr>();
-        Game.Define<T>(token, (self, args) =>
-        {
-            calls.Add(self);
-            return IntPtr.Zero;
-        });
-        return calls;
-    }
-
     [Fact]
     public void ExitGUIExceptionRunsItsNativeConstructorOnANewObjectOnly()
     {
-        var calls = RecordCalls<ExitGUIException>(100663650);
+        var calls = Game.Record<ExitGUIException>(("ctor", 100663650));
 
         var made = new ExitGUIException();
         Assert.Equal(IL2CPP.GetIl2CppClass("UnityEngine.IMGUIModule.dll", "UnityEngine", "ExitGUIException"), Game.ClassOf(made.Pointer));
-        Assert.Equal(new[] { made.Pointer }, calls);
+        Assert.Equal(new[] { ("ctor", made.Pointer) }, calls);
 
         var existing = Game.New<ExitGUIException>();
         Assert.Equal(existing, new ExitGUIException(existing).Pointer);
@@ -37,21 +25,21 @@ public unsafe class ConstructorTests
     [Fact]
     public void DivisionHandlerRunsItsNativeConstructorOnANewObject()
     {
-        var calls = RecordCalls<DivisionHandler>(100665255);
+        var calls = Game.Record<DivisionHandler>(("ctor", 100665255));
 
         var made = new DivisionHandler();
         Assert.Equal(IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "DivisionHandler"), Game.ClassOf(made.Pointer));
-        Assert.Equal(new[] { made.Pointer }, calls);
+        Assert.Equal(new[] { ("ctor", made.Pointer) }, calls);
     }
 
     [Fact]
     public void SubtractionHandlerRunsItsNativeConstructorOnANewObject()
     {
-        var calls = RecordCalls<SubtractionHandler>(100666570);
+        var calls = Game.Record<SubtractionHandler>(("ctor", 100666570));
 
         var made = new SubtractionHandler();
         Assert.Equal(IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "SubtractionHandler"), Game.ClassOf(made.Pointer));
-        Assert.Equal(new[] { made.Pointer }, calls);
+        Assert.Equal(new[] { ("ctor", made.Pointer) }, calls);
     }
 
     [Fact]
