@@ -288,7 +288,8 @@ namespace Il2Cpp
 		}
 
 		/// <summary>
-		/// Resolved against the object's own native class, so a subclass's override runs.
+		/// These virtual methods are resolved against the object's own native class, so a
+		/// subclass's override runs.
 		/// </summary>
 		[CallerCount(0)]
 		public virtual unsafe void Awake()
@@ -297,9 +298,6 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		/// <summary>
-		/// Resolved against the object's own native class, so a subclass's override runs.
-		/// </summary>
 		[CallerCount(0)]
 		public virtual unsafe void Update()
 		{
@@ -307,9 +305,6 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		/// <summary>
-		/// Resolved against the object's own native class, so a subclass's override runs.
-		/// </summary>
 		[CallerCount(0)]
 		public virtual unsafe void AddPoisonLevel()
 		{
@@ -317,9 +312,6 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		/// <summary>
-		/// Resolved against the object's own native class, so a subclass's override runs.
-		/// </summary>
 		[CallerCount(0)]
 		public virtual unsafe void FirstArmorBroken()
 		{

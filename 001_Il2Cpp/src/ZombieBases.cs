@@ -6,7 +6,8 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
 /// <summary>
-/// Managed view of the native ArmorZombie, a zombie with a second armor. Its virtual methods are resolved against the object's own native class, so a subclass's override runs.
+/// Managed view of the native ArmorZombie, a zombie with a second armor. Its virtual methods are
+/// resolved against the object's own native class, so a subclass's override runs.
 /// </summary>
 public class ArmorZombie : Zombie
 {
@@ -44,7 +45,8 @@ public class ArmorZombie : Zombie
 }
 
 /// <summary>
-/// Managed view of the native PogoZombie. Its virtual method is resolved against the object's own native class.
+/// Managed view of the native PogoZombie. Its virtual method is resolved against the object's own
+/// native class.
 /// </summary>
 public class PogoZombie : Zombie
 {
@@ -73,7 +75,8 @@ public class PogoZombie : Zombie
 }
 
 /// <summary>
-/// Managed view of the native Gargantuar. Its virtual methods are resolved against the object's own native class.
+/// Managed view of the native Gargantuar. Its virtual methods are resolved against the object's own
+/// native class.
 /// </summary>
 public class Gargantuar : Zombie
 {
@@ -129,7 +132,8 @@ public class Gargantuar : Zombie
 }
 
 /// <summary>
-/// Managed view of the native PeaShooterZ. Its virtual methods are resolved against the object's own native class.
+/// Managed view of the native PeaShooterZ. Its virtual methods are resolved against the object's
+/// own native class.
 /// </summary>
 public class PeaShooterZ : Zombie
 {
