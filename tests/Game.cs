@@ -21,4 +21,19 @@ public static unsafe class Game
     public static IntPtr New<T>() => NativeRuntime.Allocate(Class<T>());
 
     public static IntPtr ClassOf(IntPtr obj) => *(IntPtr*)obj;
+
+    /// <summary>A method bound by name, as the wrappers bind those the first commit gives no token for.</summary>
+    public static IntPtr MethodByName<T>(string name, string returnType) => IL2CPP.GetIl2CppMethod(Class<T>(), false, name, returnType);
+
+    /// <summary>Gives the method a body that records (name, instance) and returns nothing.</summary>
+    public static void Record(IntPtr method, string name, System.Collections.Generic.List<(string, IntPtr)> calls) =>
+        NativeRuntime.Define(method, (self, args) =>
+        {
+            calls.Add((name, self));
+            return IntPtr.Zero;
+        });
+
+    /// <summary>A wrapper of type T over a new native object, for the engine's and corlib's types
+    /// whose classes no stand-in binds.</summary>
+    public static T Engine<T>() => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(New<Il2CppSystem.Object>());
 }
