@@ -31,11 +31,7 @@ public static unsafe class Game
     {
         var calls = new List<(string, IntPtr)>();
         foreach (var (name, token) in methods)
-            Define<T>(token, (self, args) =>
-            {
-                calls.Add((name, self));
-                return IntPtr.Zero;
-            });
+            Record(Method<T>(token), name, calls);
         return calls;
     }
 
