@@ -362,8 +362,8 @@ public sealed class DivisionHandler : BinaryOperatorHandler
         private static readonly nint NativeMethodInfoPtr___ctor_b__0_37_Internal_Object_UInt16_Int64_0;
 
         /// <summary>
-        /// From here the UInt16 row includes UInt64 as a divisor, which the Byte, SByte and Int16
-        /// rows above do not. This is one reason the suffix numbers stop following a fixed stride.
+        /// From here the UInt16 row includes UInt64 as a divisor, which the SByte and Int16 rows
+        /// above do not. This is one reason the suffix numbers stop following a fixed stride.
         /// </summary>
         private static readonly nint NativeMethodInfoPtr___ctor_b__0_38_Internal_Object_UInt16_UInt64_0;
 

@@ -27,7 +27,7 @@ namespace Unity.VisualScripting
             Il2CppClassPointerStore<SubtractionHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "SubtractionHandler");
             // Runs the native class's own static initialization before any instance is created or
             // method is called, so native static state is ready when the constructor below invokes
-            // managed code.
+            // native code.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SubtractionHandler>.NativeClassPtr);
             // The constructor is found by metadata token, not by name. The token is tied to the
             // exact native assembly the class was loaded from, and it must stay in step with that
@@ -241,8 +241,8 @@ namespace Unity.VisualScripting
             private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_36_Internal_Object_UInt16_UInt32_0;
             private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_37_Internal_Object_UInt16_Int64_0;
             /// <summary>
-            /// UInt16 is the first left type here that pairs with a UInt64 right operand, which is
-            /// why its run holds eleven entries (0_31 to 0_41) where the Int16 run before it holds
+            /// UInt16 is the first left type after Byte that pairs with a UInt64 right operand, which
+            /// is why its run holds eleven entries (0_31 to 0_41) where the Int16 run before it holds
             /// ten.
             /// </summary>
             private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_38_Internal_Object_UInt16_UInt64_0;
