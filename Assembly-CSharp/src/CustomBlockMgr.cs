@@ -31,15 +31,15 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43367, XrefRangeEnd = 43390, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Awake()
         {
-            IntPtr num;
+            IntPtr exc;
             // The native method takes no parameters, so a null argument array is passed.
             IntPtr* array = null;
             // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so calling
             // into a dead or unset wrapper fails here rather than in native code.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
             // The native call reports failure through the out pointer rather than by throwing, so
             // this check must follow every invoke or errors would pass silently.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -50,10 +50,10 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43390, XrefRangeEnd = 43408, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Update()
         {
-            IntPtr num;
+            IntPtr exc;
             IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -63,10 +63,10 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 43492, RefRangeEnd = 43493, XrefRangeStart = 43461, XrefRangeEnd = 43492, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void LoadBlockData()
         {
-            IntPtr num;
+            IntPtr exc;
             IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_LoadBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_LoadBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -76,11 +76,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 43510, RefRangeEnd = 43515, XrefRangeStart = 43493, XrefRangeEnd = 43510, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static CustomBlockData GetBlockData()
         {
-            IntPtr num;
+            IntPtr exc;
             IntPtr* array = null;
             // A zero instance pointer is passed because the native method is static.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_GetBlockData_Public_Static_CustomBlockData_0, IntPtr.Zero, (void**)(array), out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_GetBlockData_Public_Static_CustomBlockData_0, IntPtr.Zero, (void**)(array), out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr value = num2;
             CustomBlockData result;
             // A zero pointer means the native method returned null, and null is passed through
@@ -105,10 +105,10 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 43577, RefRangeEnd = 43578, XrefRangeStart = 43515, XrefRangeEnd = 43577, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void LoadResources()
         {
-            IntPtr num;
+            IntPtr exc;
             IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_LoadResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_LoadResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -118,10 +118,10 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 43668, RefRangeEnd = 43669, XrefRangeStart = 43578, XrefRangeEnd = 43668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void InitBlocks()
         {
-            IntPtr num;
+            IntPtr exc;
             IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_InitBlocks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_InitBlocks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -131,10 +131,10 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 43743, RefRangeEnd = 43744, XrefRangeStart = 43680, XrefRangeEnd = 43743, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void SaveBlockData()
         {
-            IntPtr num;
+            IntPtr exc;
             IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_SaveBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_SaveBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -145,10 +145,10 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43744, XrefRangeEnd = 43759, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe CustomBlockMgr() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomBlockMgr>.NativeClassPtr))
         {
-            IntPtr num;
+            IntPtr exc;
             IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

@@ -51,13 +51,13 @@ namespace Il2Cpp
       // This call throws if the wrapper has no native object. That makes the nullable pointer
       // conversion inside the virtual lookup below always receive a live pointer.
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr obj;
+      IntPtr exc;
       // The method is resolved against the object's runtime class, so a native subclass override
       // of Awake runs instead of this class's body.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
       // Native exceptions come back through the out pointer rather than unwinding. This turns a
       // non-zero result into a managed throw.
-      Il2CppException.RaiseExceptionIfNecessary(obj);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35147, XrefRangeEnd = 35166, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -65,9 +65,9 @@ namespace Il2Cpp
     public virtual unsafe void GetHand()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr obj;
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_GetHand_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
-      Il2CppException.RaiseExceptionIfNecessary(obj);
+      IntPtr exc;
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_GetHand_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35166, XrefRangeEnd = 35180, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -75,9 +75,9 @@ namespace Il2Cpp
     public override unsafe void SecondArmorBroken()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr obj;
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
-      Il2CppException.RaiseExceptionIfNecessary(obj);
+      IntPtr exc;
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35180, XrefRangeEnd = 35241, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -85,9 +85,9 @@ namespace Il2Cpp
     public override unsafe void SecondArmorFall()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr obj;
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
-      Il2CppException.RaiseExceptionIfNecessary(obj);
+      IntPtr exc;
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35241, XrefRangeEnd = 35247, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -95,11 +95,11 @@ namespace Il2Cpp
     public unsafe void DestoryHand()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr obj;
+      IntPtr exc;
       // DestoryHand is not virtual, so its method pointer is invoked directly with no per-object
       // lookup, unlike the other calls here.
-      IL2CPP.il2cpp_runtime_invoke(DoorZombie.NativeMethodInfoPtr_DestoryHand_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
-      Il2CppException.RaiseExceptionIfNecessary(obj);
+      IL2CPP.il2cpp_runtime_invoke(DoorZombie.NativeMethodInfoPtr_DestoryHand_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     [CachedScanResults(RefRangeStart = 34774, RefRangeEnd = 34779, XrefRangeStart = 34774, XrefRangeEnd = 34779, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -107,9 +107,9 @@ namespace Il2Cpp
     public unsafe DoorZombie()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DoorZombie>.NativeClassPtr))
     {
-      IntPtr obj;
-      IL2CPP.il2cpp_runtime_invoke(DoorZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
-      Il2CppException.RaiseExceptionIfNecessary(obj);
+      IntPtr exc;
+      IL2CPP.il2cpp_runtime_invoke(DoorZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     /// <summary>

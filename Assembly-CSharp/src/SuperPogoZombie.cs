@@ -116,12 +116,12 @@ public class SuperPogoZombie : PogoZombie
 	public unsafe override void Update()
 	{
 		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
+		nint exc;
 		// Resolves the override for the object's actual native type, so a native subclass's Update
 		// runs instead of always this one.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Any exception raised by the native call is rethrown here as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -129,11 +129,11 @@ public class SuperPogoZombie : PogoZombie
 	public unsafe void BigJump()
 	{
 		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
+		nint exc;
 		// Unlike the overrides in this class, this calls the method pointer directly with no
 		// virtual lookup.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BigJump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BigJump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -141,9 +141,9 @@ public class SuperPogoZombie : PogoZombie
 	public unsafe override void PositionUpdate()
 	{
 		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		nint exc;
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -151,9 +151,9 @@ public class SuperPogoZombie : PogoZombie
 	public unsafe override void FirstArmorBroken()
 	{
 		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		nint exc;
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -161,10 +161,10 @@ public class SuperPogoZombie : PogoZombie
 	public unsafe SuperPogoZombie()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SuperPogoZombie>.NativeClassPtr))
 	{
-		nint returnValue;
+		nint exc;
 		// The chained constructor only allocates the native object, and this call runs its native
 		// constructor. Until it returns, native fields hold only their zeroed defaults.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -51,12 +51,12 @@ public class UltimateGargantuar : SuperGargantuar
 	public unsafe override void AnimThrow()
 	{
 		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
+		nint exc;
 		// The virtual lookup on the live object means a native subclass override of AnimThrow is
 		// what actually runs.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimThrow_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimThrow_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Native exceptions surface here as managed exceptions.
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -64,9 +64,9 @@ public class UltimateGargantuar : SuperGargantuar
 	public unsafe override void SetImps()
 	{
 		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint returnValue;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetImps_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		nint exc;
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetImps_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(5)]
@@ -74,10 +74,10 @@ public class UltimateGargantuar : SuperGargantuar
 	public unsafe UltimateGargantuar()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateGargantuar>.NativeClassPtr))
 	{
-		nint returnValue;
+		nint exc;
 		// The chained constructor allocated the object, and this runs the native constructor on
 		// it.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }
