@@ -79,15 +79,15 @@ public class CustomBlockData : global::Il2CppSystem.Object
 		{
 			// The address is the native object's base plus the field offset, which the runtime
 			// returns on every access. The wrapper must point at a live native object.
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSaved);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSaved);
 			// The pointer type must match the native field's size. A bool here is one byte, and
 			// reading it as a wider type would pull in neighbouring fields.
-			return *(bool*)(void*)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSaved);
-			*(bool*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSaved);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -95,10 +95,10 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_blockType);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_blockType);
 			// The field holds a pointer to a native array, not the array data itself, so it is
 			// read as a pointer-sized value first.
-			global::System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+			global::System.IntPtr intPtr2 = *(nint*)intPtr;
 			// A zero pointer in the native field comes back as null rather than as an empty array,
 			// so callers must check for null before indexing.
 			return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(intPtr2);
@@ -121,8 +121,8 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_disabledPlantType);
-			global::System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_disabledPlantType);
+			global::System.IntPtr intPtr2 = *(nint*)intPtr;
 			return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(intPtr2);
 		}
 		set
@@ -138,8 +138,8 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_appearedZombieType);
-			global::System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_appearedZombieType);
+			global::System.IntPtr intPtr2 = *(nint*)intPtr;
 			return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(intPtr2);
 		}
 		set
@@ -155,15 +155,15 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_theMaxWave);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_theMaxWave);
 			// The wave count is read and written as a raw int with no range check, so zero or
 			// negative values are stored exactly as given.
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_theMaxWave);
-			*(int*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_theMaxWave);
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -171,15 +171,15 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_startSun);
-			return *(int*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_startSun);
+			return *(int*)intPtr;
 		}
 		set
 		{
 			// No lower bound is enforced on the starting sun. Whatever int is assigned is written
 			// straight into the native object.
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_startSun);
-			*(int*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_startSun);
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -187,13 +187,13 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isScaredyDream);
-			return *(bool*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isScaredyDream);
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isScaredyDream);
-			*(bool*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isScaredyDream);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -201,13 +201,13 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSeedRain);
-			return *(bool*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSeedRain);
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSeedRain);
-			*(bool*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSeedRain);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -215,13 +215,13 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isIndestructible);
-			return *(bool*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isIndestructible);
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isIndestructible);
-			*(bool*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isIndestructible);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -229,13 +229,13 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isColumn);
-			return *(bool*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isColumn);
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isColumn);
-			*(bool*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isColumn);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -243,13 +243,13 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_enableTravelPlant);
-			return *(bool*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_enableTravelPlant);
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_enableTravelPlant);
-			*(bool*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_enableTravelPlant);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -257,13 +257,13 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_enableTravelBuff);
-			return *(bool*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_enableTravelBuff);
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_enableTravelBuff);
-			*(bool*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_enableTravelBuff);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -271,13 +271,13 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSuperRandom);
-			return *(bool*)(void*)intPtr;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSuperRandom);
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSuperRandom);
-			*(bool*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_isSuperRandom);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -285,15 +285,15 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_zombieHealth);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_zombieHealth);
 			// Zombie health is stored unchecked as well, so the native game code is the only place
 			// a zero or negative value could be rejected.
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_zombieHealth);
-			*(int*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_zombieHealth);
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -301,16 +301,16 @@ public class CustomBlockData : global::Il2CppSystem.Object
 	{
 		get
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_sceneType);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_sceneType);
 			// The raw value is reinterpreted as SceneType without checking. The enum's underlying
 			// size must match the native field, and values with no named member pass through
 			// unchanged.
-			return *(SceneType*)(void*)intPtr;
+			return *(SceneType*)intPtr;
 		}
 		set
 		{
-			global::System.IntPtr intPtr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_sceneType);
-			*(SceneType*)(void*)intPtr = value;
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CustomBlockData.NativeFieldInfoPtr_sceneType);
+			*(SceneType*)intPtr = value;
 		}
 	}
 

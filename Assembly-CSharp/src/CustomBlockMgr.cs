@@ -85,7 +85,7 @@ namespace Il2Cpp
             CustomBlockData result;
             // A zero pointer means the native method returned null, and null is passed through
             // rather than wrapped.
-            if (num2 == (IntPtr)0)
+            if (num2 == IntPtr.Zero)
             {
                 result = null;
             }
@@ -165,7 +165,7 @@ namespace Il2Cpp
                 IL2CPP.il2cpp_field_static_get_value(CustomBlockMgr.NativeFieldInfoPtr_Instance, (void*)&value);
                 IntPtr value2 = value;
                 CustomBlockMgr result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -192,11 +192,11 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_block));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_block));
                 IntPtr value2 = value;
                 GameObject result;
                 // An empty native slot becomes a managed null.
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -214,7 +214,7 @@ namespace Il2Cpp
                 // The write goes through the garbage collector's write barrier. A raw memory store
                 // could leave the collector unaware of the new reference, and the assigned object
                 // could then be freed while still referenced. Passing null clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_block)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_block)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -222,10 +222,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_darkBlock));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_darkBlock));
                 IntPtr value2 = value;
                 GameObject result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -238,7 +238,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_darkBlock)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_darkBlock)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -246,10 +246,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftInner));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftInner));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -262,7 +262,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftInner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftInner)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -274,10 +274,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightInnner));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightInnner));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -290,7 +290,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightInnner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightInnner)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -298,10 +298,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftOutter));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftOutter));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -314,7 +314,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftOutter)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftOutter)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -322,10 +322,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightOutter));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightOutter));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -338,7 +338,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightOutter)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightOutter)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -346,10 +346,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersLeft));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersLeft));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -362,7 +362,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersLeft)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersLeft)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -370,10 +370,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersRight));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersRight));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -386,7 +386,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersRight)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersRight)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -394,10 +394,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_full));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_full));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -410,7 +410,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_full)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_full)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -418,10 +418,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_x));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_x));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -434,7 +434,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_x)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_x)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -442,10 +442,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_y));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_y));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -458,7 +458,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_y)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_y)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -466,10 +466,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_nothing));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_nothing));
                 IntPtr value2 = value;
                 Material result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -482,7 +482,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_nothing)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_nothing)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -494,10 +494,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_blocks));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_blocks));
                 IntPtr value2 = value;
                 Il2CppSystem.Collections.Generic.List<CustomBlock> result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -510,7 +510,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_blocks)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_blocks)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -521,10 +521,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_shadows));
+                IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_shadows));
                 IntPtr value2 = value;
                 Il2CppSystem.Collections.Generic.List<CustomBlockBlack> result;
-                if (value == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -537,7 +537,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_shadows)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_shadows)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

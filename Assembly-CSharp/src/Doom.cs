@@ -16,8 +16,8 @@ namespace Il2Cpp
         public unsafe void Die()
         {
             // Die takes no arguments, hence the null argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
-            if ((IntPtr) (void*) exc != IntPtr.Zero)
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            if (exc != IntPtr.Zero)
                 throw new Il2CppException(exc);
         }
 
@@ -29,8 +29,8 @@ namespace Il2Cpp
         {
             // The chained constructor allocates the native object; this runs its native
             // constructor, and a native exception is rethrown as Il2CppException.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
-            if ((IntPtr) (void*) exc != IntPtr.Zero)
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            if (exc != IntPtr.Zero)
                 throw new Il2CppException(exc);
         }
 

@@ -50,11 +50,11 @@ namespace Il2Cpp
     {
       // This call throws if the wrapper has no native object. That makes the nullable pointer
       // conversion inside the virtual lookup below always receive a live pointer.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // The method is resolved against the object's runtime class, so a native subclass override
       // of Awake runs instead of this class's body.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoorZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       // Native exceptions come back through the out pointer rather than unwinding. This turns a
       // non-zero result into a managed throw.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,9 +64,9 @@ namespace Il2Cpp
     [CallerCount(0)]
     public virtual unsafe void GetHand()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_GetHand_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoorZombie.NativeMethodInfoPtr_GetHand_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -74,9 +74,9 @@ namespace Il2Cpp
     [CallerCount(0)]
     public override unsafe void SecondArmorBroken()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoorZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -84,9 +84,9 @@ namespace Il2Cpp
     [CallerCount(0)]
     public override unsafe void SecondArmorFall()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), DoorZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoorZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -94,11 +94,11 @@ namespace Il2Cpp
     [CallerCount(0)]
     public unsafe void DestoryHand()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // DestoryHand is not virtual, so its method pointer is invoked directly with no per-object
       // lookup, unlike the other calls here.
-      IL2CPP.il2cpp_runtime_invoke(DoorZombie.NativeMethodInfoPtr_DestoryHand_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(DoorZombie.NativeMethodInfoPtr_DestoryHand_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -108,7 +108,7 @@ namespace Il2Cpp
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DoorZombie>.NativeClassPtr))
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(DoorZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(DoorZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -127,16 +127,16 @@ namespace Il2Cpp
       {
         // The field offset is fetched from the runtime on every access instead of being hardcoded,
         // so it follows the loaded class layout.
-        IntPtr obj1 = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand1)));
+        IntPtr obj1 = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand1)));
         // A zero field maps to null. Any other pointer is wrapped through the object pool rather
         // than by constructing a new GameObject.
         return obj1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(obj1);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand1));
-        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr(value);
         // The store goes through the GC write barrier so the collector sees the new reference. A
         // plain pointer write here could leave the referenced object unreachable to the collector.
         IL2CPP.il2cpp_gc_wbarrier_set_field(num, num2, obj);
@@ -147,14 +147,14 @@ namespace Il2Cpp
     {
       get
       {
-        IntPtr obj1 = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand2)));
+        IntPtr obj1 = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand2)));
         return obj1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(obj1);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand2));
-        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_gc_wbarrier_set_field(num, num2, obj);
       }
     }
@@ -163,14 +163,14 @@ namespace Il2Cpp
     {
       get
       {
-        IntPtr obj1 = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand3)));
+        IntPtr obj1 = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand3)));
         return obj1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(obj1);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num2 = (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand3));
-        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+        IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_gc_wbarrier_set_field(num, num2, obj);
       }
     }

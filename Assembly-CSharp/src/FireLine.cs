@@ -138,12 +138,12 @@ public class FireLine : MonoBehaviour
 				// The field offset is fetched on every access and added to the native object's
 				// address. The int is then read straight from native memory, with no copy kept on
 				// this side.
-				nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
+				nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
 				return *(int*)val;
 			}
 			set
 			{
-				nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
+				nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
 				*(int*)val = value;
 			}
 		}
@@ -152,17 +152,17 @@ public class FireLine : MonoBehaviour
 		{
 			get
 			{
-				nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current));
+				nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current));
 				nint val2 = *(nint*)val;
 				return (val2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(val2);
 			}
 			set
 			{
-				nint pointer = ((Il2CppObjectBase)this).Pointer;
+				nint pointer = this.Pointer;
 				// Reference fields go through the write barrier so the native garbage collector
 				// sees the new reference. A raw pointer store here could leave the object
 				// unrooted.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -173,14 +173,14 @@ public class FireLine : MonoBehaviour
 		{
 			get
 			{
-				nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent));
+				nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent));
 				nint val2 = *(nint*)val;
 				return (val2 == 0) ? null : Il2CppObjectPool.Get<FireLine>(val2);
 			}
 			set
 			{
-				nint pointer = ((Il2CppObjectBase)this).Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint pointer = this.Pointer;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -234,12 +234,12 @@ public class FireLine : MonoBehaviour
 	{
 		get
 		{
-			nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeTime));
+			nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeTime));
 			return *(float*)val;
 		}
 		set
 		{
-			nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeTime));
+			nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeTime));
 			*(float*)val = value;
 		}
 	}
@@ -252,16 +252,16 @@ public class FireLine : MonoBehaviour
 	{
 		get
 		{
-			nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireArray));
+			nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireArray));
 			nint val2 = *(nint*)val;
 			return (val2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(val2);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			// The write barrier lets the native collector track the list now referenced by the
 			// component.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -272,14 +272,14 @@ public class FireLine : MonoBehaviour
 	{
 		get
 		{
-			nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireY));
+			nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireY));
 			nint val2 = *(nint*)val;
 			return (val2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(val2);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireY)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint pointer = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireY)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -287,12 +287,12 @@ public class FireLine : MonoBehaviour
 	{
 		get
 		{
-			nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed));
+			nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed));
 			return *(float*)val;
 		}
 		set
 		{
-			nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed));
+			nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed));
 			*(float*)val = value;
 		}
 	}
@@ -301,12 +301,12 @@ public class FireLine : MonoBehaviour
 	{
 		get
 		{
-			nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFireRow));
+			nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFireRow));
 			return *(int*)val;
 		}
 		set
 		{
-			nint val = (nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFireRow));
+			nint val = (nint)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFireRow));
 			*(int*)val = value;
 		}
 	}

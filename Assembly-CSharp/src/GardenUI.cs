@@ -87,7 +87,7 @@ public class GardenUI : MonoBehaviour {
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &val);
 			// A zero pointer becomes null. Otherwise the pool returns the managed wrapper for that
 			// native object.
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenUI>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenUI>(val);
 		}
 		set {
 			// A null value is stored as a zero pointer, which clears the native static field.
@@ -118,68 +118,68 @@ public class GardenUI : MonoBehaviour {
 	public unsafe GameObject gardenObject {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenObject));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
 			// A plain pointer store here would hide the new reference from the native collector.
 			// The object could then be freed while this field still points at it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
 	public unsafe GardenTool toolOnMouse {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolOnMouse));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenTool>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenTool>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolOnMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolOnMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
 	public unsafe GardenPlant plantOnGlove {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnGlove));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenPlant>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenPlant>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnGlove)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnGlove)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
 	public unsafe GardenPlant plantOnWheel {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnWheel));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenPlant>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenPlant>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnWheel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnWheel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
 	public unsafe GameObject plantFollowMouse {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantFollowMouse));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantFollowMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantFollowMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
 	public unsafe GameObject plantPreview {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantPreview));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantPreview)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantPreview)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -190,22 +190,22 @@ public class GardenUI : MonoBehaviour {
 	public unsafe List<GardenPlant> gardenPlants {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenPlants));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<GardenPlant>>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<GardenPlant>>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenPlants)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenPlants)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
 	public unsafe List<GardenBox> gardenBoxes {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenBoxes));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<GardenBox>>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<GardenBox>>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -216,11 +216,11 @@ public class GardenUI : MonoBehaviour {
 	public unsafe GardenBox currentBox {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBox));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<GardenBox>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenBox>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -231,22 +231,22 @@ public class GardenUI : MonoBehaviour {
 	public unsafe TextMeshProUGUI currentPageText {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
 	public unsafe TextMeshProUGUI currentPageText2 {
 		get {
 			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText2));
-			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(val);
+			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(val);
 		}
 		set {
 			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)(void*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -308,7 +308,7 @@ public class GardenUI : MonoBehaviour {
 		IntPtr intPtr = default(IntPtr);
 		// A null argument array is passed because the native method takes no parameters. Any
 		// native exception comes back through the out pointer instead of unwinding.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		// This turns a non-zero exception pointer into a managed exception. It must come directly
 		// after the invoke, or the failure goes unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -324,7 +324,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -334,7 +334,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -362,7 +362,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -372,7 +372,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -387,7 +387,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightPlant_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightPlant_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -397,7 +397,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithSomething_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithSomething_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -411,7 +411,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentBox_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentBox_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -421,7 +421,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseToolUpdate_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseToolUpdate_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -431,7 +431,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseUpdate_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseUpdate_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -441,7 +441,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithNothing_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithNothing_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -451,7 +451,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RightClick_Private_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RightClick_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -465,7 +465,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterNextPage_Public_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterNextPage_Public_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -475,7 +475,7 @@ public class GardenUI : MonoBehaviour {
 	{
 		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLastPage_Public_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLastPage_Public_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -494,7 +494,7 @@ public class GardenUI : MonoBehaviour {
 		IntPtr intPtr = default(IntPtr);
 		// The native constructor sets the native field initialisers. Until it returns, every field
 		// holds zero or null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppObjectBase.Pointer, (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -17,8 +17,8 @@ namespace Il2Cpp
         {
             // Runs the native constructor on the object allocated by the chained call; a native
             // exception is rethrown as Il2CppException.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
-            if ((IntPtr) (void*) exc != IntPtr.Zero)
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            if (exc != IntPtr.Zero)
                 throw new Il2CppException(exc);
         }
 

@@ -36,7 +36,7 @@ public class Touch : MonoBehaviour
 	public unsafe static void CheckTouchUp()
 	{
 		// Static call, so the instance pointer is zero.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckTouchUp_Public_Static_Void_0, IntPtr.Zero, (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckTouchUp_Public_Static_Void_0, IntPtr.Zero, null, out var exc);
 		// A native exception comes back in exc rather than unwinding; this rethrows it as managed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -47,7 +47,7 @@ public class Touch : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Touch>.NativeClassPtr))
 	{
 		// il2cpp_object_new only allocated the object; its native constructor body runs here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

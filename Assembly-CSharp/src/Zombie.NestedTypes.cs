@@ -62,7 +62,7 @@ namespace Il2Cpp
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native call returns the bool boxed, so it has to be unboxed and read through
 				// the data pointer.
-				return *(bool*)((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -148,7 +148,7 @@ namespace Il2Cpp
 					// object base plus that offset. No layout is fixed in this code, so it follows
 					// whatever the native class defines.
 					IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr___1__state));
-					return *(int*)((void*)ptr);
+					return *(int*)ptr;
 				}
 				set
 				{
@@ -161,7 +161,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr___2__current));
-					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					IntPtr intPtr = *(IntPtr*)ptr;
 					Il2CppSystem.Object result;
 					// An unset current value reads as null.
 					if (intPtr == IntPtr.Zero)
@@ -193,7 +193,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr_theTargetRow));
-					return *(int*)((void*)ptr);
+					return *(int*)ptr;
 				}
 				set
 				{
@@ -206,7 +206,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr___4__this));
-					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					IntPtr intPtr = *(IntPtr*)ptr;
 					Zombie result;
 					// A zero pointer gives null rather than a Zombie wrapper.
 					if (intPtr == IntPtr.Zero)
@@ -233,7 +233,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr_time));
-					return *(float*)((void*)ptr);
+					return *(float*)ptr;
 				}
 				set
 				{
@@ -249,7 +249,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr__theNextRow_5__2));
-					return *(int*)((void*)ptr);
+					return *(int*)ptr;
 				}
 				set
 				{
@@ -265,7 +265,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr__startY_5__3));
-					return *(float*)((void*)ptr);
+					return *(float*)ptr;
 				}
 				set
 				{
@@ -282,7 +282,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr__elapsedTime_5__4));
-					return *(float*)((void*)ptr);
+					return *(float*)ptr;
 				}
 				set
 				{
@@ -295,7 +295,7 @@ namespace Il2Cpp
 				get
 				{
 					IntPtr ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Zombie._MoveRowByGarlic_d__105.NativeFieldInfoPtr__duringTime_5__5));
-					return *(float*)((void*)ptr);
+					return *(float*)ptr;
 				}
 				set
 				{
