@@ -120,7 +120,7 @@ public class BossStatusManager : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // Calls the native method directly on this object. A native exception comes back in exc
         // and is rethrown as a managed one.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -130,7 +130,7 @@ public class BossStatusManager : MonoBehaviour
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -143,7 +143,7 @@ public class BossStatusManager : MonoBehaviour
         // object.
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

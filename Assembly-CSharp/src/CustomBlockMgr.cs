@@ -33,10 +33,9 @@ namespace Il2Cpp
         {
             IntPtr exc;
             // The native method takes no parameters, so a null argument array is passed.
-            IntPtr* array = null;
             // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so calling
             // into a dead or unset wrapper fails here rather than in native code.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // The native call reports failure through the out pointer rather than by throwing, so
             // this check must follow every invoke or errors would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,8 +50,7 @@ namespace Il2Cpp
         public unsafe void Update()
         {
             IntPtr exc;
-            IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -64,8 +62,7 @@ namespace Il2Cpp
         public unsafe void LoadBlockData()
         {
             IntPtr exc;
-            IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_LoadBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_LoadBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -77,11 +74,9 @@ namespace Il2Cpp
         public unsafe static CustomBlockData GetBlockData()
         {
             IntPtr exc;
-            IntPtr* array = null;
             // A zero instance pointer is passed because the native method is static.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_GetBlockData_Public_Static_CustomBlockData_0, IntPtr.Zero, (void**)(array), out exc);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_GetBlockData_Public_Static_CustomBlockData_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value = num2;
             CustomBlockData result;
             // A zero pointer means the native method returned null, and null is passed through
             // rather than wrapped.
@@ -93,7 +88,7 @@ namespace Il2Cpp
             {
                 // The object pool hands back a wrapper for the same native object, so changes
                 // through the returned CustomBlockData affect native state.
-                result = Il2CppObjectPool.Get<CustomBlockData>(value);
+                result = Il2CppObjectPool.Get<CustomBlockData>(num2);
             }
             return result;
         }
@@ -106,8 +101,7 @@ namespace Il2Cpp
         public unsafe void LoadResources()
         {
             IntPtr exc;
-            IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_LoadResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_LoadResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -119,8 +113,7 @@ namespace Il2Cpp
         public unsafe void InitBlocks()
         {
             IntPtr exc;
-            IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_InitBlocks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_InitBlocks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -132,8 +125,7 @@ namespace Il2Cpp
         public unsafe void SaveBlockData()
         {
             IntPtr exc;
-            IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_SaveBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr_SaveBlockData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -146,8 +138,7 @@ namespace Il2Cpp
         public unsafe CustomBlockMgr() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomBlockMgr>.NativeClassPtr))
         {
             IntPtr exc;
-            IntPtr* array = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(array), out exc);
+            IL2CPP.il2cpp_runtime_invoke(CustomBlockMgr.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -162,8 +153,7 @@ namespace Il2Cpp
                 IntPtr value;
                 // Static fields have no instance address, so the value is copied out through the
                 // runtime rather than read at an offset.
-                IL2CPP.il2cpp_field_static_get_value(CustomBlockMgr.NativeFieldInfoPtr_Instance, (void*)&value);
-                IntPtr value2 = value;
+                IL2CPP.il2cpp_field_static_get_value(CustomBlockMgr.NativeFieldInfoPtr_Instance, &value);
                 CustomBlockMgr result;
                 if (value == IntPtr.Zero)
                 {
@@ -171,7 +161,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<CustomBlockMgr>(value2);
+                    result = Il2CppObjectPool.Get<CustomBlockMgr>(value);
                 }
                 return result;
             }
@@ -193,7 +183,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_block));
-                IntPtr value2 = value;
                 GameObject result;
                 // An empty native slot becomes a managed null.
                 if (value == IntPtr.Zero)
@@ -202,7 +191,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<GameObject>(value2);
+                    result = Il2CppObjectPool.Get<GameObject>(value);
                 }
                 return result;
             }
@@ -223,7 +212,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_darkBlock));
-                IntPtr value2 = value;
                 GameObject result;
                 if (value == IntPtr.Zero)
                 {
@@ -231,7 +219,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<GameObject>(value2);
+                    result = Il2CppObjectPool.Get<GameObject>(value);
                 }
                 return result;
             }
@@ -247,7 +235,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftInner));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -255,7 +242,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -275,7 +262,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightInnner));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -283,7 +269,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -299,7 +285,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerLeftOutter));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -307,7 +292,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -323,7 +308,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornerRightOutter));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -331,7 +315,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -347,7 +331,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersLeft));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -355,7 +338,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -371,7 +354,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_cornersRight));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -379,7 +361,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -395,7 +377,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_full));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -403,7 +384,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -419,7 +400,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_x));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -427,7 +407,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -443,7 +423,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_half_y));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -451,7 +430,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -467,7 +446,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_nothing));
-                IntPtr value2 = value;
                 Material result;
                 if (value == IntPtr.Zero)
                 {
@@ -475,7 +453,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Material>(value2);
+                    result = Il2CppObjectPool.Get<Material>(value);
                 }
                 return result;
             }
@@ -495,7 +473,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_blocks));
-                IntPtr value2 = value;
                 Il2CppSystem.Collections.Generic.List<CustomBlock> result;
                 if (value == IntPtr.Zero)
                 {
@@ -503,7 +480,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CustomBlock>>(value2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CustomBlock>>(value);
                 }
                 return result;
             }
@@ -522,7 +499,6 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomBlockMgr.NativeFieldInfoPtr_shadows));
-                IntPtr value2 = value;
                 Il2CppSystem.Collections.Generic.List<CustomBlockBlack> result;
                 if (value == IntPtr.Zero)
                 {
@@ -530,7 +506,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CustomBlockBlack>>(value2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CustomBlockBlack>>(value);
                 }
                 return result;
             }
@@ -550,7 +526,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(CustomBlockMgr.NativeFieldInfoPtr_path, (void*)&value);
+                IL2CPP.il2cpp_field_static_get_value(CustomBlockMgr.NativeFieldInfoPtr_path, &value);
                 // The managed result is null when the native field is unset.
                 return IL2CPP.Il2CppStringToManaged(value);
             }

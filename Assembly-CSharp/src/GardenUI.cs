@@ -121,10 +121,9 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
 			// A plain pointer store here would hide the new reference from the native collector.
 			// The object could then be freed while this field still points at it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -134,8 +133,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenTool>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolOnMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolOnMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -145,8 +143,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenPlant>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnGlove)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnGlove)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -156,8 +153,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenPlant>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnWheel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantOnWheel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -167,8 +163,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantFollowMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantFollowMouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -178,8 +173,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantPreview)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantPreview)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -193,8 +187,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<GardenPlant>>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenPlants)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenPlants)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -204,8 +197,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<GardenBox>>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gardenBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -219,8 +211,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GardenBox>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -234,8 +225,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -245,8 +235,7 @@ public class GardenUI : MonoBehaviour {
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(val);
 		}
 		set {
-			Il2CppObjectBase il2CppObjectBase = this;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBase.Pointer, (IntPtr)((byte*)il2CppObjectBase.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPageText2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -304,11 +293,10 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51619, XrefRangeEnd = 51623, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDestroy()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
 		// A null argument array is passed because the native method takes no parameters. Any
 		// native exception comes back through the out pointer instead of unwinding.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, this.Pointer, null, out intPtr);
 		// This turns a non-zero exception pointer into a managed exception. It must come directly
 		// after the invoke, or the failure goes unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -322,9 +310,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51623, XrefRangeEnd = 51665, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -332,9 +319,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51665, XrefRangeEnd = 51669, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -346,13 +332,12 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 51696, RefRangeEnd = 51698, XrefRangeStart = 51669, XrefRangeEnd = 51696, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void GetBoxes(GameObject obj)
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		// One stack slot holds the argument pointer for the single parameter. The slot lives only
 		// for this call, which is all the invoke needs.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoxes_Private_Void_GameObject_0, il2CppObjectBase.Pointer, (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBoxes_Private_Void_GameObject_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -360,9 +345,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51698, XrefRangeEnd = 51700, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -370,9 +354,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51700, XrefRangeEnd = 51735, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void FixedUpdate()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -385,9 +368,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 51758, RefRangeEnd = 51759, XrefRangeStart = 51735, XrefRangeEnd = 51758, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void LightPlant()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightPlant_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightPlant_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -395,9 +377,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 51776, RefRangeEnd = 51777, XrefRangeStart = 51759, XrefRangeEnd = 51776, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void LeftClickWithSomething()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithSomething_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithSomething_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -409,9 +390,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51777, XrefRangeEnd = 51792, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void GetCurrentBox()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentBox_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentBox_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -419,9 +399,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 51835, RefRangeEnd = 51836, XrefRangeStart = 51792, XrefRangeEnd = 51835, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void MouseToolUpdate()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseToolUpdate_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseToolUpdate_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -429,9 +408,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 51888, RefRangeEnd = 51889, XrefRangeStart = 51836, XrefRangeEnd = 51888, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void MouseUpdate()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseUpdate_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseUpdate_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -439,9 +417,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51977, XrefRangeEnd = 51994, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void LeftClickWithNothing()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithNothing_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithNothing_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -449,9 +426,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51994, XrefRangeEnd = 52009, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void RightClick()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RightClick_Private_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RightClick_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -463,9 +439,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 52009, XrefRangeEnd = 52024, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void EnterNextPage()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterNextPage_Public_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterNextPage_Public_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -473,9 +448,8 @@ public class GardenUI : MonoBehaviour {
 	[CachedScanResults(RefRangeStart = 52039, RefRangeEnd = 52040, XrefRangeStart = 52024, XrefRangeEnd = 52039, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void EnterLastPage()
 	{
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLastPage_Public_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLastPage_Public_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -490,11 +464,10 @@ public class GardenUI : MonoBehaviour {
 	{
 		// The base constructor has already bound this wrapper to the freshly allocated pointer, so
 		// Pointer is valid here.
-		Il2CppObjectBase il2CppObjectBase = this;
 		IntPtr intPtr = default(IntPtr);
 		// The native constructor sets the native field initialisers. Until it returns, every field
 		// holds zero or null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppObjectBase.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

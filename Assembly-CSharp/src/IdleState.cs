@@ -113,7 +113,7 @@ public class IdleState : Il2CppSystem.Object
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(manager);
         IntPtr exc = default(IntPtr);
         // Runs the native constructor with that argument on the object just allocated.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BossStatusManager_0, intPtr, (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BossStatusManager_0, intPtr, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -124,7 +124,7 @@ public class IdleState : Il2CppSystem.Object
         // rethrown as managed.
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnter_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnter_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -135,7 +135,7 @@ public class IdleState : Il2CppSystem.Object
         // Same direct call as OnEnter, for the exit step.
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExit_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExit_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -146,7 +146,7 @@ public class IdleState : Il2CppSystem.Object
         // Same direct call, for the per-frame step.
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -37,10 +37,9 @@ public class ScreenShine : MonoBehaviour
 			// The runtime copies static fields out into the local. They are not read at an offset
 			// from an object.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
-			IntPtr intPtr = value;
-			if (intPtr != IntPtr.Zero)
+			if (value != IntPtr.Zero)
 			{
-				return Il2CppObjectPool.Get<ScreenShine>(intPtr);
+				return Il2CppObjectPool.Get<ScreenShine>(value);
 			}
 			return null;
 		}

@@ -49,10 +49,9 @@ namespace Il2Cpp
             // Must run before the result is read, since after a native throw the returned pointer
             // is not a bullet.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = intPtr;
             // A zero return means no bullet and maps to null; otherwise the pool hands back a
             // wrapper for that native pointer, so callers must check for null before use.
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Bullet>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Bullet>(intPtr);
         }
 
         /// <summary>

@@ -115,11 +115,11 @@ public class SuperPogoZombie : PogoZombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40217, XrefRangeEnd = 40229, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Update()
 	{
-		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		// Resolves the override for the object's actual native type, so a native subclass's Update
 		// runs instead of always this one.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Any exception raised by the native call is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -128,11 +128,11 @@ public class SuperPogoZombie : PogoZombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40229, XrefRangeEnd = 40234, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void BigJump()
 	{
-		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		// Unlike the overrides in this class, this calls the method pointer directly with no
 		// virtual lookup.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BigJump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BigJump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -140,9 +140,9 @@ public class SuperPogoZombie : PogoZombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40234, XrefRangeEnd = 40239, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void PositionUpdate()
 	{
-		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -150,9 +150,9 @@ public class SuperPogoZombie : PogoZombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40239, XrefRangeEnd = 40263, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void FirstArmorBroken()
 	{
-		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -164,7 +164,7 @@ public class SuperPogoZombie : PogoZombie
 		nint exc;
 		// The chained constructor only allocates the native object, and this call runs its native
 		// constructor. Until it returns, native fields hold only their zeroed defaults.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

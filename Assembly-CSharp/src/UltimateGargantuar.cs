@@ -50,11 +50,11 @@ public class UltimateGargantuar : SuperGargantuar
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40283, XrefRangeEnd = 40319, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void AnimThrow()
 	{
-		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		// The virtual lookup on the live object means a native subclass override of AnimThrow is
 		// what actually runs.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimThrow_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimThrow_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Native exceptions surface here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -63,9 +63,9 @@ public class UltimateGargantuar : SuperGargantuar
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40319, XrefRangeEnd = 40326, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void SetImps()
 	{
-		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetImps_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetImps_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -77,7 +77,7 @@ public class UltimateGargantuar : SuperGargantuar
 		nint exc;
 		// The chained constructor allocated the object, and this runs the native constructor on
 		// it.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -53,10 +53,9 @@ namespace Il2Cpp
 				// the native invoke.
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void** ptr = null;
 				// No arguments are passed, so the argument array stays null. The boxed result and
 				// any native exception come back as separate pointers.
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Zombie._MoveRowByGarlic_d__105.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Zombie._MoveRowByGarlic_d__105.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				// This check must run before the result is touched: on a thrown exception the
 				// returned pointer is not a valid boxed bool.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -73,10 +72,8 @@ namespace Il2Cpp
 				{
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr;
-					void** ptr = null;
-					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Zombie._MoveRowByGarlic_d__105.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Zombie._MoveRowByGarlic_d__105.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
 					// A null native reference maps to C# null instead of a wrapper around a zero
 					// pointer.
@@ -88,7 +85,7 @@ namespace Il2Cpp
 					{
 						// The pool hands back a wrapper for the native object, so repeated reads
 						// do not each build their own.
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 					}
 					return result;
 				}
@@ -100,8 +97,7 @@ namespace Il2Cpp
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void** ptr = null;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Zombie._MoveRowByGarlic_d__105.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Zombie._MoveRowByGarlic_d__105.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -113,10 +109,8 @@ namespace Il2Cpp
 				{
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr;
-					void** ptr = null;
-					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Zombie._MoveRowByGarlic_d__105.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+					IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Zombie._MoveRowByGarlic_d__105.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
 					// A null native reference maps to C# null, the same as the generic Current
 					// getter.
@@ -126,7 +120,7 @@ namespace Il2Cpp
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 					}
 					return result;
 				}

@@ -791,7 +791,6 @@ namespace Il2Cpp
 					// expect null as the current value.
 					IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(ZombieBoss._ColoredEye_d__32.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out IntPtr ex);
 					Il2CppException.RaiseExceptionIfNecessary(ex);
-					IntPtr nativeObject = pointer;
 					Il2CppSystem.Object result;
 					if (pointer == IntPtr.Zero)
 					{
@@ -799,7 +798,7 @@ namespace Il2Cpp
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeObject);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 					}
 					return result;
 				}
@@ -824,7 +823,6 @@ namespace Il2Cpp
 					// Same handling as the generic Current above: a zero pointer becomes null.
 					IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(ZombieBoss._ColoredEye_d__32.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out IntPtr ex);
 					Il2CppException.RaiseExceptionIfNecessary(ex);
-					IntPtr nativeObject = pointer;
 					Il2CppSystem.Object result;
 					if (pointer == IntPtr.Zero)
 					{
@@ -832,7 +830,7 @@ namespace Il2Cpp
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeObject);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 					}
 					return result;
 				}

@@ -220,18 +220,16 @@ namespace Unity.Burst.Intrinsics
             /// </summary>
             public static bool IsSseSupported { [CallerCount(48), CachedScanResults(RefRangeStart = 27083, RefRangeEnd = 27131, XrefRangeStart = 27083, XrefRangeEnd = 27131, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get {
                     nint ex = 0;
-                    nint obj = X86.Sse.NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0;
-                    void** intPtr = null;
                     // The instance argument is 0 because the target is static. The argument array
                     // is null because the getter takes no parameters.
-                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, (nint)0, (void**)intPtr, out ex);
+                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out ex);
                     // The native exception is checked and rethrown before the result is touched.
                     // On failure the returned value cannot be relied on, and unboxing it would
                     // read invalid memory.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                     // The native call returns the bool boxed as an object. Unboxing gives a
                     // pointer to the payload, which is read as a managed bool.
-                    return *(System.Boolean*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)((IntPtr)value));
+                    return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 
@@ -242,20 +240,19 @@ namespace Unity.Burst.Intrinsics
                 // There is one argument slot for the single parameter. It is allocated on the
                 // stack, so it is only valid for the duration of this call, which is all the
                 // invoke needs.
-                void** ptr2 = stackalloc void*[1];
-                nint obj = X86.Sse.NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0;
-                *ptr2 = (ptr);
+                void** args = stackalloc void*[1];
+                *args = ptr;
                 // The slot holds the raw pointer value itself as the argument, so the native
                 // method receives the caller's address unchanged. The memory it points to must
                 // stay valid and readable for the load. Passing 0 as the instance again reflects
                 // the static target.
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(obj, (nint)0, (void**)ptr2, out ex);
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(X86.Sse.NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, args, out ex);
                 // The exception is raised before unboxing, so a failed native load surfaces as a
                 // managed exception and not as a read of an invalid result.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Dereferencing the unboxed pointer copies the 16-byte v128 out of the boxed
                 // object. The caller receives its own value, independent of the native box.
-                return *((v128*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)((IntPtr)value)));
+                return *(v128*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
             }
         }
     }

@@ -535,7 +535,7 @@ public sealed class DivisionHandler : BinaryOperatorHandler
         // The native constructor takes no arguments, so the argument array is null. The NotNull
         // conversion throws rather than pass a null object pointer into the runtime. The returned
         // value is not needed for a constructor.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Must follow the invoke directly so a native failure surfaces as a managed exception from
         // this constructor. The native object has already been allocated by then, so a throw here
         // leaves an allocated but possibly half-built native object behind.
