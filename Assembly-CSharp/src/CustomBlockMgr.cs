@@ -254,8 +254,8 @@ namespace Il2Cpp
         }
 
         /// <summary>
-        /// The accessor name must match the native field name exactly, because the lookup in the
-        /// static constructor is by string. Renaming either side breaks the lookup.
+        /// The misspelt name is the native field's own. The static constructor looks the field up
+        /// by that string, so the string must match the native name exactly.
         /// </summary>
         public unsafe Material cornerRightInnner
         {

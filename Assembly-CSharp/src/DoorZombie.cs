@@ -56,7 +56,7 @@ namespace Il2Cpp
       // of Awake runs instead of this class's body.
       IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoorZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       // Native exceptions come back through the out pointer rather than unwinding. This turns a
-      // non-zero result into a managed throw.
+      // non-zero exception pointer into a managed throw.
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -97,7 +97,7 @@ namespace Il2Cpp
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // DestoryHand is not virtual, so its method pointer is invoked directly with no per-object
-      // lookup, unlike the other calls here.
+      // lookup, unlike the virtual calls here.
       IL2CPP.il2cpp_runtime_invoke(DoorZombie.NativeMethodInfoPtr_DestoryHand_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -127,7 +127,7 @@ namespace Il2Cpp
       {
         // The field offset is fetched from the runtime on every access instead of being hardcoded,
         // so it follows the loaded class layout.
-        IntPtr obj1 = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand1)));
+        IntPtr obj1 = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand1));
         // A zero field maps to null. Any other pointer is wrapped through the object pool rather
         // than by constructing a new GameObject.
         return obj1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(obj1);
@@ -147,7 +147,7 @@ namespace Il2Cpp
     {
       get
       {
-        IntPtr obj1 = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand2)));
+        IntPtr obj1 = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand2));
         return obj1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(obj1);
       }
       set
@@ -163,7 +163,7 @@ namespace Il2Cpp
     {
       get
       {
-        IntPtr obj1 = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand3)));
+        IntPtr obj1 = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(DoorZombie.NativeFieldInfoPtr_hand3));
         return obj1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(obj1);
       }
       set

@@ -114,8 +114,8 @@ namespace Il2Cpp
             get
             {
                 // A field's address is the object's base plus its offset inside the native object.
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextMeshProUGUI);
-                IntPtr ptr = *(IntPtr*) objectPointer;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextMeshProUGUI);
+                IntPtr ptr = *(IntPtr*) fieldAddress;
                 // A zero reference maps to null; otherwise the wrapper comes from the pool instead
                 // of being constructed here.
                 return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTMPro.TextMeshProUGUI>(ptr);
@@ -136,8 +136,8 @@ namespace Il2Cpp
             get
             {
                 // Same layout rule as the first label: base address plus this field's own offset.
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextMeshProUGUI2);
-                IntPtr ptr = *(IntPtr*) objectPointer;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextMeshProUGUI2);
+                IntPtr ptr = *(IntPtr*) fieldAddress;
                 return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTMPro.TextMeshProUGUI>(ptr);
             }
             set
@@ -236,12 +236,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRemove);
-                return *(bool*) objectPointer;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRemove);
+                return *(bool*) fieldAddress;
             }
             set
             {
-                *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRemove)) = value;
+                *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRemove)) = value;
             }
         }
         /// <summary>

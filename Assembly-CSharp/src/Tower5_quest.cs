@@ -47,10 +47,10 @@ public class Tower5_quest : MonoBehaviour
 		{
 			// Field offsets are looked up on each access. The NotNull conversion throws if this
 			// wrapper no longer points at a native object.
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
 			// Value-type fields are read and written straight from memory and need no GC write
 			// barrier.
-			return *(int*)value;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -62,8 +62,8 @@ public class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress));
-			return *(int*)value;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress));
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -75,8 +75,8 @@ public class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
-			return *(float*)value;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
+			return *(float*)intPtr;
 		}
 		set
 		{
@@ -88,8 +88,8 @@ public class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time));
-			return *(float*)value;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time));
+			return *(float*)intPtr;
 		}
 		set
 		{
@@ -166,8 +166,8 @@ public class Tower5_quest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temp));
-			return *(int*)value;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temp));
+			return *(int*)intPtr;
 		}
 		set
 		{

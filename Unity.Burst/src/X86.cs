@@ -24,8 +24,8 @@ namespace Unity.Burst.Intrinsics
             [CachedScanResults(RefRangeStart = 110773, RefRangeEnd = 110776, XrefRangeStart = 110773, XrefRangeEnd = 110776, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static global::Unity.Burst.Intrinsics.v128 loadu_ps(void* ptr)
             {
-                // Starts at zero so that a nonzero value after the call means the native side
-                // threw and wrote its exception object here.
+                // Receives the native exception: a nonzero value after the call means the native
+                // side threw and wrote its exception object here.
                 var il2cpp_exception = default(IntPtr);
                 // The runtime expects an array of pointers, one slot per parameter; the single
                 // slot holds the pointer argument itself, so ptr is passed through as an address
@@ -40,7 +40,7 @@ namespace Unity.Burst.Intrinsics
                 // call throws, ret carries no usable boxed result, and unboxing it would read an
                 // invalid object instead of surfacing the native error.
                 Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
-                // The runtime hands back the v128 result boxed as a managed object; unboxing
+                // The runtime hands back the v128 result boxed as a native object; unboxing
                 // yields a pointer to its 16 bytes, which are copied out by value here, so the
                 // caller holds no reference into the boxed object.
                 return *(global::Unity.Burst.Intrinsics.v128*)IL2CPP.il2cpp_object_unbox(ret);
