@@ -273,11 +273,11 @@ namespace Il2Cpp
 				// looked up on every access. The value is then read straight from object memory.
 				// No native logic or range check runs, so the setter stores any int exactly as
 				// given.
-				return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonRow)));
+				return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonRow));
 			}
 			set
 			{
-				*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonRow))) = value;
+				*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonRow)) = value;
 			}
 		}
 
@@ -285,11 +285,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_headRow)));
+				return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_headRow));
 			}
 			set
 			{
-				*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_headRow))) = value;
+				*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_headRow)) = value;
 			}
 		}
 
@@ -297,11 +297,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_footRow)));
+				return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_footRow));
 			}
 			set
 			{
-				*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_footRow))) = value;
+				*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_footRow)) = value;
 			}
 		}
 
@@ -309,11 +309,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_rvRow)));
+				return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_rvRow));
 			}
 			set
 			{
-				*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_rvRow))) = value;
+				*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_rvRow)) = value;
 			}
 		}
 
@@ -321,11 +321,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_rvColumn)));
+				return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_rvColumn));
 			}
 			set
 			{
-				*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_rvColumn))) = value;
+				*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_rvColumn)) = value;
 			}
 		}
 
@@ -337,11 +337,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonCount)));
+				return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonCount));
 			}
 			set
 			{
-				*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonCount))) = value;
+				*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonCount)) = value;
 			}
 		}
 
@@ -349,11 +349,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_nextSkillCount)));
+				return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_nextSkillCount));
 			}
 			set
 			{
-				*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_nextSkillCount))) = value;
+				*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_nextSkillCount)) = value;
 			}
 		}
 
@@ -361,11 +361,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballType)));
+				return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballType));
 			}
 			set
 			{
-				*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballType))) = value;
+				*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballType)) = value;
 			}
 		}
 
@@ -373,11 +373,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonBallCount)));
+				return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonBallCount));
 			}
 			set
 			{
-				*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonBallCount))) = value;
+				*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonBallCount)) = value;
 			}
 		}
 
@@ -390,11 +390,11 @@ namespace Il2Cpp
 			{
 				// Float fields are read and written in place at their offsets. They need no write
 				// barrier because they hold no references.
-				return *(float*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonTime)));
+				return *(float*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonTime));
 			}
 			set
 			{
-				*(float*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonTime))) = value;
+				*(float*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_summonTime)) = value;
 			}
 		}
 
@@ -402,11 +402,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(float*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballCountDown)));
+				return *(float*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballCountDown));
 			}
 			set
 			{
-				*(float*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballCountDown))) = value;
+				*(float*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballCountDown)) = value;
 			}
 		}
 
@@ -415,11 +415,11 @@ namespace Il2Cpp
 			get
 			{
 				// The native field is a single-byte bool, read and written in place at its offset.
-				return *(bool*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ball)));
+				return *(bool*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ball));
 			}
 			set
 			{
-				*(bool*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ball))) = value;
+				*(bool*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ball)) = value;
 			}
 		}
 
@@ -431,7 +431,7 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_animDriver)));
+				IntPtr pointer = *(IntPtr*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_animDriver));
 				Animator result;
 				// A zero field means the native reference is null, and null is returned for it.
 				// Only a non-zero pointer is handed to the pool to get a managed wrapper.
@@ -453,7 +453,7 @@ namespace Il2Cpp
 				// store here could leave the collector unaware of the new object while the boss
 				// still points to it. Every object-typed setter in this file follows the same
 				// rule.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_animDriver))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_animDriver)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_animRV)));
+				IntPtr pointer = *(IntPtr*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_animRV));
 				Animator result;
 				if (pointer == IntPtr.Zero)
 				{
@@ -476,7 +476,7 @@ namespace Il2Cpp
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_animRV))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_animRV)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -484,7 +484,7 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballPosition)));
+				IntPtr pointer = *(IntPtr*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballPosition));
 				Transform result;
 				if (pointer == IntPtr.Zero)
 				{
@@ -499,7 +499,7 @@ namespace Il2Cpp
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballPosition))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_ballPosition)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -511,7 +511,7 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_eye)));
+				IntPtr pointer = *(IntPtr*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_eye));
 				SpriteRenderer result;
 				if (pointer == IntPtr.Zero)
 				{
@@ -526,7 +526,7 @@ namespace Il2Cpp
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_eye))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_eye)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -534,7 +534,7 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_spawnPosition)));
+				IntPtr pointer = *(IntPtr*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_spawnPosition));
 				Transform result;
 				if (pointer == IntPtr.Zero)
 				{
@@ -549,7 +549,7 @@ namespace Il2Cpp
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_spawnPosition))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss.NativeFieldInfoPtr_spawnPosition)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -848,11 +848,11 @@ namespace Il2Cpp
 			{
 				get
 				{
-					return *(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___1__state)));
+					return *(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___1__state));
 				}
 				set
 				{
-					*(int*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___1__state))) = value;
+					*(int*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___1__state)) = value;
 				}
 			}
 
@@ -860,7 +860,7 @@ namespace Il2Cpp
 			{
 				get
 				{
-					IntPtr pointer = *(IntPtr*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___2__current)));
+					IntPtr pointer = *(IntPtr*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___2__current));
 					Il2CppSystem.Object result;
 					if (pointer == IntPtr.Zero)
 					{
@@ -875,7 +875,7 @@ namespace Il2Cpp
 				set
 				{
 					IntPtr pointer = this.Pointer;
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -888,7 +888,7 @@ namespace Il2Cpp
 			{
 				get
 				{
-					IntPtr pointer = *(IntPtr*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___4__this)));
+					IntPtr pointer = *(IntPtr*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___4__this));
 					ZombieBoss result;
 					if (pointer == IntPtr.Zero)
 					{
@@ -903,7 +903,7 @@ namespace Il2Cpp
 				set
 				{
 					IntPtr pointer = this.Pointer;
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((long)pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -916,11 +916,11 @@ namespace Il2Cpp
 			{
 				get
 				{
-					return *(Color*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr_color)));
+					return *(Color*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr_color));
 				}
 				set
 				{
-					*(Color*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr_color))) = value;
+					*(Color*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr_color)) = value;
 				}
 			}
 
@@ -932,11 +932,11 @@ namespace Il2Cpp
 			{
 				get
 				{
-					return *(Color*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__currentColor_5__2)));
+					return *(Color*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__currentColor_5__2));
 				}
 				set
 				{
-					*(Color*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__currentColor_5__2))) = value;
+					*(Color*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__currentColor_5__2)) = value;
 				}
 			}
 
@@ -947,11 +947,11 @@ namespace Il2Cpp
 			{
 				get
 				{
-					return *(float*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__time_5__3)));
+					return *(float*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__time_5__3));
 				}
 				set
 				{
-					*(float*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__time_5__3))) = value;
+					*(float*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__time_5__3)) = value;
 				}
 			}
 
@@ -962,11 +962,11 @@ namespace Il2Cpp
 			{
 				get
 				{
-					return *(float*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__during_5__4)));
+					return *(float*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__during_5__4));
 				}
 				set
 				{
-					*(float*)((long)this.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__during_5__4))) = value;
+					*(float*)((long)this.Pointer + IL2CPP.il2cpp_field_get_offset(ZombieBoss._ColoredEye_d__32.NativeFieldInfoPtr__during_5__4)) = value;
 				}
 			}
 
