@@ -30,7 +30,7 @@ public class BossStatusManager : MonoBehaviour
             // pointer is returned as null instead of being wrapped.
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentState));
             nint num2 = *(nint*)num;
-            if (num2 == 0)
+            if (num2 == IntPtr.Zero)
             {
                 return null;
             }
@@ -53,7 +53,7 @@ public class BossStatusManager : MonoBehaviour
         {
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_status));
             nint num2 = *(nint*)num;
-            if (num2 == 0)
+            if (num2 == IntPtr.Zero)
             {
                 return null;
             }
@@ -74,7 +74,7 @@ public class BossStatusManager : MonoBehaviour
         {
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parameter));
             nint num2 = *(nint*)num;
-            if (num2 == 0)
+            if (num2 == IntPtr.Zero)
             {
                 return null;
             }

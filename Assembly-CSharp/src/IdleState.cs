@@ -28,7 +28,7 @@ public class IdleState : Il2CppSystem.Object
             // returns a BossStatusManager wrapper for that native object.
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager));
             nint num2 = *(nint*)num;
-            if (num2 == 0)
+            if (num2 == IntPtr.Zero)
             {
                 return null;
             }
@@ -49,7 +49,7 @@ public class IdleState : Il2CppSystem.Object
         {
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parameter));
             nint num2 = *(nint*)num;
-            if (num2 == 0)
+            if (num2 == IntPtr.Zero)
             {
                 return null;
             }
